@@ -5,7 +5,7 @@ namespace ExceptionExtensionProject
 {
     public static class ExceptionExtension
     {
-        private static void GenerujListeErrorInfo(System.Exception ex, ref string info)
+        private static void GenerujListeErrorInfo(Exception ex, ref string info)
         {
             StackTrace st = new StackTrace(ex, true);
             info += ex.Message + Environment.NewLine;
