@@ -12,10 +12,9 @@ namespace ExceptionExtensionProject
 
             if (st.FrameCount > 0)
             {
-                int len = st.GetFrames().Length;
                 // Walks frames from last to first, so the outermost caller is written first and
                 // the throwing method last.
-                for (int i = len; i > 0; i--)
+                for (int i = st.FrameCount; i > 0; i--)
                 {
                     StackFrame sf = st.GetFrame(i - 1);
                     info += Environment.NewLine + "[";
